@@ -1,0 +1,12 @@
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalsaBex.Models
+{
+    /// <summary>
+    /// 零售订单的商品详情
+    /// </summary>
+    [Table("VPosGrid")]
+    public class RetailOrderDetail : EntityBase
+    {
+    }
+}
