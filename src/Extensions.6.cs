@@ -290,7 +290,7 @@ namespace CalsaBex.Models
         async static Task<List<T>> XFindDataItems<T>(this string keyword, string operation, string mode, bool fuzzy, DateTime startDate, DateTime endDate, string appendQueryString, int pageNumber,
             long appID, string appKey, string apiDomain) where T : class
         {
-            return await XFindDataItems<T, object>(keyword, operation, mode, fuzzy, startDate, endDate, appendQueryString, null, pageNumber, appID, appKey, apiDomain);
+            return await PagedQuery<T, object>(appendQueryString, mode, fuzzy, startDate, endDate, keyword, operation, pageNumber, appID, appKey, apiDomain, null);
         }
 
         async static Task<List<TEntity>> XFindDataItems<TEntity, TExtend>(this string keyword, string mode, bool fuzzy, string appendQueryString, Action<TExtend> extenderCallback, int pageNumber,
@@ -304,14 +304,14 @@ namespace CalsaBex.Models
         {
             // This overload has no date range, so both dates are passed as null. The base overload
             // must treat null dates as "no date filter" rather than as a range.
-            return await XFindDataItems<TEntity, TExtend>(keyword, operation, mode, fuzzy, null, null, appendQueryString, extenderCallback, pageNumber, appID, appKey, apiDomain);
+            return await PagedQuery<TEntity, TExtend>(appendQueryString, mode, fuzzy, null, null, keyword, operation, pageNumber, appID, appKey, apiDomain, extenderCallback);
         }
 
 
         async static Task<List<TEntity>> XFindDataItems<TEntity, TExtend>(this string keyword, string mode, bool fuzzy, DateTime startDate, DateTime endDate, string appendQueryString, Action<TExtend> extenderCallback, int pageNumber,
             long appID, string appKey, string apiDomain) where TEntity : class where TExtend : class
         {
-            return await XFindDataItems<TEntity, TExtend>(keyword, "find_by_dates_keyword", mode, fuzzy, startDate, endDate, appendQueryString, extenderCallback, pageNumber, appID, appKey, apiDomain);
+            return await PagedQuery<TEntity, TExtend>(appendQueryString, mode, fuzzy, startDate, endDate, keyword, "find_by_dates_keyword", pageNumber, appID, appKey, apiDomain, extenderCallback);
         }
 
         /// <summary>

@@ -386,6 +386,20 @@ namespace CalsaBex.Models
                                                              appID, appKey, apiDomain);
         }
 
+        public async static Task<List<PurchaseOrderCarryOutStatus>> FindPurchaseOrderCarryOutStatuses(this List<string> productCodes, bool sumAllAccounts, bool getDownloadUrlOnly, int pageNumber, long appID, string appKey, string apiDomain)
+        {
+            // The codes go as one comma-separated value; both flags are always sent.
+            var param = string.Format("product_codes={0}&sum_all_accounts={1}&get_download_url_only={2}",
+                                      DemoClass.UrlEncode(string.Join(",", productCodes)),
+                                      sumAllAccounts ? "true" : "false", getDownloadUrlOnly ? "true" : "false");
+
+            var rtn = await DemoClass.GetDataItems<PurchaseOrderCarryOutStatus>("find", param, pageNumber,
+                                                    appID, appKey, apiDomain);
+
+            // Null means either no response or an empty page.
+            return rtn?.results?.Count > 0 ? rtn.results : null;
+        }
+
 
         public async static Task<List<PurchOrderReceiptShipmentStatus>> ListPurchOrderReceiptShipmentStatuses(this DateTime startDate, DateTime endDate, int pageNumber, long appID, string appKey, string apiDomain)
         {

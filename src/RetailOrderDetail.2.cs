@@ -10,7 +10,7 @@ namespace CalsaBex.Models
     /// 小票订单明细模型
     /// </summary>
     [Table("VPosGridForAPI")]
-    public class RetailOrderDetail : EntityBase
+    public partial class RetailOrderDetail : EntityBase
     {
         /// <summary>
         /// 零售单明细 ID，即 JGridID

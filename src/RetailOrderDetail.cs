@@ -5,8 +5,7 @@ namespace CalsaBex.Models
     /// <summary>
     /// 零售订单的商品详情
     /// </summary>
-    [Table("VPosGrid")]
-    public class RetailOrderDetail : EntityBase
+    public partial class RetailOrderDetail : EntityBase
     {
     }
 }
