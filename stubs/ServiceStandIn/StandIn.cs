@@ -239,15 +239,12 @@ namespace ServiceStandIn
         }
 
         /// <summary>
-        /// A record as its model type writes it, with whatever else the loaded or posted record carried (an employee's branch_id).
+        /// A record as its model type writes it, with whatever else the loaded or posted record carried, at any depth (an employee's branch_id).
         /// </summary>
         private static JObject Normalize(Type type, JObject raw)
         {
             var record = JObject.FromObject(raw.ToObject(type, Reader));
-            foreach (var extra in raw.Properties().Where(p => record[p.Name] == null))
-            {
-                record.Add(extra.Name, extra.Value);
-            }
+            record.Merge(raw, new JsonMergeSettings { MergeArrayHandling = MergeArrayHandling.Merge });
             return record;
         }
 
@@ -265,7 +262,7 @@ namespace ServiceStandIn
         private static bool Same(JToken value, string text) => value != null && value.Type != JTokenType.Null && value.ToString() == text;
 
         /// <summary>
-        /// The field a search mode names: the first of its candidates the record has at the top, else at any depth.
+        /// The field a search mode names: the first of its candidates the record has, at any depth (detail lines count).
         /// </summary>
         private static string ModeField(JObject record, string mode)
         {
@@ -277,7 +274,7 @@ namespace ServiceStandIn
                 "Tax" => new[] { "invoice_number" },
                 _ => new[] { Regex.Replace(mode, "(?<!^)([A-Z])", "_$1").ToLowerInvariant() },
             };
-            return candidates.FirstOrDefault(c => record[c] != null) ?? candidates.FirstOrDefault(c => Named(record, c).Any()) ?? candidates[0];
+            return candidates.FirstOrDefault(c => Named(record, c).Any()) ?? candidates[0];
         }
 
         private static IEnumerable<JToken> Named(JObject record, string name) =>
