@@ -1,5 +1,9 @@
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Http;
+using Newtonsoft.Json;
 using System;
-using System.Reflection;
+using System.Linq;
 using System.Runtime.Loader;
 using System.Threading.Tasks;
 using Xunit;
@@ -46,6 +50,29 @@ namespace CalsaBex.Models.Tests
 
             Extensions.Register(StandInFixture.AppId + 1, StandInFixture.AppKey, service.Url);
             Assert.Null(await 1.ListBranches());
+
+            // PagedQuery's default credentials are no real ones: the request goes out unsigned and is refused.
+            Assert.Null(await Extensions.PagedQuery<Branch, object>(null, "Name", false, null, null, "Main", "find", 1, apiDomain: service.Url));
+        }
+
+        [Fact]
+        public async Task An_answer_whose_sign_does_not_verify_comes_back_as_null()
+        {
+            // A service that signs Branch "Main" but sends "Other".
+            var fake = WebApplication.CreateSlimBuilder();
+            fake.WebHost.UseUrls("http://127.0.0.1:0");
+            var app = fake.Build();
+            app.MapPost("/Branch/1", () =>
+            {
+                var nonce = new string('A', 32);
+                var sign = ApiBase.PMakeMd5Signature($"{StandInFixture.AppId}_{StandInFixture.AppKey}_{JsonConvert.SerializeObject(new Branch { id = 1, name = "Main" })}_0_None_{nonce}");
+                return Results.Content(JsonConvert.SerializeObject(new ApiResponse<Branch> { app_id = StandInFixture.AppId, result_msg = "None", data = new Branch { id = 1, name = "Other" }, nonce_str = nonce, sign = sign }), "application/json");
+            });
+            await app.StartAsync();
+
+            Extensions.Register(StandInFixture.AppId, StandInFixture.AppKey, app.Urls.First());
+            Assert.Null(await 1.GetBranch());
+            await app.DisposeAsync();
         }
     }
 }
