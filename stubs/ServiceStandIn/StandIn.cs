@@ -119,7 +119,7 @@ namespace ServiceStandIn
         private object Get(Type type, string[] path, IQueryCollection query)
         {
             var found = path.Length == 1 ? Records(type).FirstOrDefault(r => Same(r["id"], path[0]))
-                : path.Length == 2 ? Records(type).FirstOrDefault(r => Same(r[Owner(r)], path[0]) && Same(r["product_id"] ?? r["id"], path[1]))
+                : path.Length == 2 ? Records(type).FirstOrDefault(r => Same(OwnerOf(r), path[0]) && Same(r["product_id"] ?? r["id"], path[1]))
                 : null;
             return found == null ? null : Model(type, found, query);
         }
@@ -129,7 +129,7 @@ namespace ServiceStandIn
             IEnumerable<JObject> rows = Records(type);
             if (path.Length > 0 && long.TryParse(path[0], out _))
             {
-                rows = rows.Where(r => Same(r[Owner(r)], path[0]));
+                rows = rows.Where(r => Same(OwnerOf(r), path[0]));
             }
 
             string keyword = query["keyword"], mode = query["by_mode"];
@@ -257,7 +257,7 @@ namespace ServiceStandIn
             return record.ToObject(type, Reader);
         }
 
-        private static string Owner(JObject record) => Owners.FirstOrDefault(o => record[o] != null);
+        private static JToken OwnerOf(JObject record) => Owners.Select(o => record[o]).FirstOrDefault(v => v != null);
 
         private static bool Same(JToken value, string text) => value != null && value.Type != JTokenType.Null && value.ToString() == text;
 
