@@ -30,6 +30,8 @@ namespace CalsaBex.Models
             ContractResolver = new NonPublicSetterContractResolver(),
         };
 
+        internal static readonly JsonSerializer Reader = JsonSerializer.Create(ReadSettings);
+
         public static string UrlEncode(this string value) => HttpUtility.UrlEncode(value);
 
         public static async Task<PagedResults<T>> GetDataItems<T>(string operation, int pageNumber, long appID, string appKey, string apiDomain)
@@ -107,7 +109,7 @@ namespace CalsaBex.Models
                 var response = JsonConvert.DeserializeObject<ApiResponse<JToken, TData>>(await answer.Content.ReadAsStringAsync(), ReadSettings);
 
                 return response?.result_code == ErrorCode.None && response.PInit(appID, appKey).PVerifySignatureOnClient()
-                    ? response.data.ToObject<TResult>(JsonSerializer.Create(ReadSettings))
+                    ? response.data.ToObject<TResult>(Reader)
                     : default;
             }
         }

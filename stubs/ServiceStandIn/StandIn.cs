@@ -20,8 +20,6 @@ namespace ServiceStandIn
 {
     public class StandIn
     {
-        private static readonly JsonSerializer Reader = JsonSerializer.Create(DemoClass.ReadSettings);
-
         private static readonly string[] Writes = { "create", "increase", "realize", "select_store_deliveries_to_create", "modify", "review", "cancel", "change", "remove" };
 
         private static readonly string[] Owners = { "customer_id", "warehouse_id", "branch_id" };
@@ -159,7 +157,7 @@ namespace ServiceStandIn
                 rows = rows.Where(r => r[field] == null || Same(r[field], pair.Value));
             }
 
-            var page = data.ToObject<PostData1>(Reader);
+            var page = data.ToObject<PostData1>(DemoClass.Reader);
             var number = page.PGetPageNumber().Value;
             var size = page.PGetPageSize().Value;
             var matches = rows.ToList();
@@ -187,8 +185,8 @@ namespace ServiceStandIn
             var relations = Records(typeof(VenderBranchRelation)).Where(r => venders.Any(v => Same(r["vender_id"], v["id"].ToString()))).ToList();
             return new VenderBusinessBranches
             {
-                relations = relations.Select(r => r.ToObject<VenderBranchRelation>(Reader)).ToList(),
-                branches = Records(typeof(Branch)).Where(b => relations.Any(r => Same(r["branch_id"], b["id"].ToString()))).Select(b => b.ToObject<Branch>(Reader)).ToList(),
+                relations = relations.Select(r => r.ToObject<VenderBranchRelation>(DemoClass.Reader)).ToList(),
+                branches = Records(typeof(Branch)).Where(b => relations.Any(r => Same(r["branch_id"], b["id"].ToString()))).Select(b => b.ToObject<Branch>(DemoClass.Reader)).ToList(),
             };
         }
 
@@ -243,7 +241,7 @@ namespace ServiceStandIn
         /// </summary>
         private static JObject Normalize(Type type, JObject raw)
         {
-            var record = JObject.FromObject(raw.ToObject(type, Reader));
+            var record = JObject.FromObject(raw.ToObject(type, DemoClass.Reader));
             record.Merge(raw, new JsonMergeSettings { MergeArrayHandling = MergeArrayHandling.Merge });
             return record;
         }
@@ -254,7 +252,7 @@ namespace ServiceStandIn
             {
                 record = new JObject(record) { ["current_points"] = null, ["current_balance"] = null };
             }
-            return record.ToObject(type, Reader);
+            return record.ToObject(type, DemoClass.Reader);
         }
 
         private static JToken OwnerOf(JObject record) => Owners.Select(o => record[o]).FirstOrDefault(v => v != null);
