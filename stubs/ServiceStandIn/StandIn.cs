@@ -24,7 +24,9 @@ namespace ServiceStandIn
 
         private static readonly string[] Owners = { "customer_id", "warehouse_id", "branch_id" };
 
-        private static readonly string[] Flags = { "by_mode", "keyword", "fuzzy", "start_date", "end_date", "status_flags", "counted", "get_vender_business_branches",
+        private static readonly Dictionary<string, string> Lists = new Dictionary<string, string> { ["status_flags"] = "flow_status", ["product_codes"] = "product_code" };
+
+        private static readonly string[] Flags = { "by_mode", "keyword", "fuzzy", "start_date", "end_date", "counted", "get_vender_business_branches",
             "current_points_balance_required", "antis", "not_following_flow", "conditionals_combination", "contain_time_part" };
 
         private readonly long appId;
@@ -134,7 +136,7 @@ namespace ServiceStandIn
             if (!string.IsNullOrEmpty(keyword) && !string.IsNullOrEmpty(mode))
             {
                 var fuzzy = query["fuzzy"] == "true";
-                rows = rows.Where(r => Named(r, ModeField(r, mode)).Any(v => fuzzy
+                rows = rows.Where(r => ModeFields(mode).SelectMany(f => Named(r, f)).Any(v => fuzzy
                     ? v.ToString().Contains(keyword, StringComparison.OrdinalIgnoreCase)
                     : string.Equals(v.ToString(), keyword, StringComparison.OrdinalIgnoreCase)));
             }
@@ -145,13 +147,13 @@ namespace ServiceStandIn
                 rows = rows.Where(r => DateOf(r) >= start && DateOf(r) <= end);
             }
 
-            if (!string.IsNullOrEmpty(query["status_flags"]))
+            foreach (var list in Lists.Where(l => !string.IsNullOrEmpty(query[l.Key])))
             {
-                var flags = query["status_flags"].ToString().Split(',');
-                rows = rows.Where(r => flags.Contains(r["flow_status"]?.ToString()));
+                var values = query[list.Key].ToString().Split(',');
+                rows = rows.Where(r => values.Contains(r[list.Value]?.ToString()));
             }
 
-            foreach (var pair in query.Where(q => !Flags.Contains(q.Key) && !q.Key.EndsWith("_same_time") && q.Value != "0" && q.Value != string.Empty))
+            foreach (var pair in query.Where(q => !Flags.Contains(q.Key) && !Lists.ContainsKey(q.Key) && !q.Key.EndsWith("_same_time") && q.Value != "0" && q.Value != string.Empty))
             {
                 var field = pair.Key == "product_barcode" ? "goods_code" : pair.Key;
                 rows = rows.Where(r => r[field] == null || Same(r[field], pair.Value));
@@ -223,7 +225,7 @@ namespace ServiceStandIn
             }
             else
             {
-                stored = list[index] = Normalize(type, data);
+                stored.Merge(data, new JsonMergeSettings { MergeArrayHandling = MergeArrayHandling.Replace, MergeNullValueHandling = MergeNullValueHandling.Ignore });
             }
             return Model(type, stored, query);
         }
@@ -260,20 +262,19 @@ namespace ServiceStandIn
         private static bool Same(JToken value, string text) => value != null && value.Type != JTokenType.Null && value.ToString() == text;
 
         /// <summary>
-        /// The field a search mode names: the first of its candidates the record has, at any depth (detail lines count).
+        /// The fields a search mode names; a record matches on any of them, at any depth (detail lines count).
         /// </summary>
-        private static string ModeField(JObject record, string mode)
+        private static string[] ModeFields(string mode) => mode switch
         {
-            var candidates = mode switch
-            {
-                "Code" => new[] { "code", "bill_code", "bill_number" },
-                "Barcode" => new[] { "barcode", "goods_code" },
-                "Docum" => new[] { "bill_code" },
-                "Tax" => new[] { "invoice_number" },
-                _ => new[] { Regex.Replace(mode, "(?<!^)([A-Z])", "_$1").ToLowerInvariant() },
-            };
-            return candidates.FirstOrDefault(c => Named(record, c).Any()) ?? candidates[0];
-        }
+            "Code" => new[] { "code", "bill_code", "bill_number", "product_code", "goods_code" },
+            "Name" => new[] { "name", "product_name", "goods_name", "item_name" },
+            "CustomBillCode" => new[] { "custom_bill_code", "bill_code" },
+            "Mobile" => new[] { "mobile", "contact_phone" },
+            "Barcode" => new[] { "barcode", "goods_code" },
+            "Docum" => new[] { "bill_code" },
+            "Tax" => new[] { "invoice_number" },
+            _ => new[] { Regex.Replace(mode, "(?<!^)([A-Z])", "_$1").ToLowerInvariant() },
+        };
 
         private static IEnumerable<JToken> Named(JObject record, string name) =>
             record.DescendantsAndSelf().OfType<JProperty>().Where(p => p.Name == name && p.Value.Type != JTokenType.Null).Select(p => p.Value);

@@ -29,6 +29,11 @@ namespace CalsaBex.Models.Tests
             made.name = "Hugo Wang";
             Assert.Equal("Hugo Wang", (await made.ModifyMembership()).name);
             Assert.Equal("Hugo Wang", (await 3.GetMembership()).name);
+
+            // A modify writes only what was sent: name, class, points and balance stay.
+            await new MembershipSubmission { id = 2, tel = "555-3002" }.ModifyMembership();
+            var kept = await 2.GetMembershipWithPointsBalance();
+            Assert.Equal(("555-3002", "Grace Lin", "Silver", 8m, 0m), (kept.tel, kept.name, kept.class_name, kept.current_points.Value, kept.current_balance.Value));
         }
 
         [Fact]

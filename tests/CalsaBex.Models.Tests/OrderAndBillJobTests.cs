@@ -106,11 +106,11 @@ namespace CalsaBex.Models.Tests
         {
             Assert.Equal(2, (await 1.ListReplenishmentOrders()).Count);
             Assert.Equal(new long[] { 1 }, (await March.ListReplenishmentOrders(EndOfMarch, 1)).Select(o => o.id));
-            Assert.Equal(new long[] { 2 }, (await "REQ-2".FindReplenishmentOrders(1)).Select(o => o.id));
+            Assert.Equal(new long[] { 2 }, (await "RP-0002".FindReplenishmentOrders(1)).Select(o => o.id));
             Assert.Equal(new long[] { 1 }, (await "P-TEA".FindReplenishmentOrdersByProductCode(1)).Select(o => o.id));
             Assert.Equal(new long[] { 2 }, (await "Black Coffee".FindReplenishmentOrdersByProductName(1)).Select(o => o.id));
             Assert.Equal("RP-0002", (await 2L.GetReplenishmentOrder()).bill_code);
-            Assert.Equal("P-TEA", (await "REQ-1".GetReplenishmentOrder()).details.Single().product_code);
+            Assert.Equal("P-TEA", (await "RP-0001".GetReplenishmentOrder()).details.Single().product_code);
         }
 
         [Fact]

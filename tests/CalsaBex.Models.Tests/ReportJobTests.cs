@@ -34,6 +34,7 @@ namespace CalsaBex.Models.Tests
         {
             var rows = await new List<string> { "P-TEA", "P-COF" }.FindPurchaseOrderCarryOutStatuses(true, false, 1);
             Assert.Equal(new[] { ("A01", "V001", "S01", 10.5m), ("A02", "V002", "S02", 18.4m) }, rows.Select(r => (r.DBCode, r.VendorCode, r.Code, r.TaxGridPrice.Value)));
+            Assert.Null(await new List<string> { "P-9999" }.FindPurchaseOrderCarryOutStatuses(true, false, 1));
         }
 
         [Fact]
