@@ -136,7 +136,8 @@ namespace ServiceStandIn
             if (!string.IsNullOrEmpty(keyword) && !string.IsNullOrEmpty(mode))
             {
                 var fuzzy = query["fuzzy"] == "true";
-                rows = rows.Where(r => ModeFields(mode).SelectMany(f => Named(r, f)).Any(v => fuzzy
+                var fields = ModeFields(mode);
+                rows = rows.Where(r => fields.SelectMany(f => Named(r, f)).Any(v => fuzzy
                     ? v.ToString().Contains(keyword, StringComparison.OrdinalIgnoreCase)
                     : string.Equals(v.ToString(), keyword, StringComparison.OrdinalIgnoreCase)));
             }
