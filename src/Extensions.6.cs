@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
+using System.Globalization;
 using System.Threading.Tasks;
 
 namespace CalsaBex.Models
@@ -323,8 +324,8 @@ namespace CalsaBex.Models
             // Both bounds keep their time of day, seconds included, and contain_time_part=true
             // tells the service to use it. For example, an endDate of 2024-03-31 00:00:00 excludes
             // everything later that day. Pass 23:59:59 to cover the whole day. The format uses the
-            // current culture's calendar and the value's own kind, with no conversion to UTC.
-            return $"contain_time_part=true&start_date={DemoClass.UrlEncode(startDate.ToString("yyyy-MM-dd HH:mm:ss"))}&end_date={DemoClass.UrlEncode(endDate.ToString("yyyy-MM-dd HH:mm:ss"))}";
+            // invariant culture's calendar and the value's own kind, with no conversion to UTC.
+            return $"contain_time_part=true&start_date={DemoClass.UrlEncode(startDate.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture))}&end_date={DemoClass.UrlEncode(endDate.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture))}";
         }
 
         #endregion

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using Xunit;
@@ -20,6 +21,11 @@ namespace CalsaBex.Models.Tests
         public async Task Sales_orders_list_find_get_create_cancel_review_and_anti_review()
         {
             Assert.Equal(new[] { "SO-0301" }, (await March.ListSalesOrders(EndOfMarch, 1)).Select(o => o.bill_code));
+            // A date range goes out in the Gregorian calendar with colons, whatever the caller's culture.
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("th-TH");
+            try { Assert.Equal(new[] { "SO-0301" }, (await March.ListSalesOrders(EndOfMarch, 1)).Select(o => o.bill_code)); }
+            finally { CultureInfo.CurrentCulture = culture; }
             Assert.Equal(new long[] { 2 }, (await "SO-0402".FindSalesOrders(1)).Select(o => o.id));
             Assert.Equal(new long[] { 1, 2 }, (await "so-0".FindSalesOrders(true, 1)).Select(o => o.id));
             Assert.Equal(new long[] { 1 }, (await "SO-0".FindSalesOrders(true, March, EndOfMarch, 1)).Select(o => o.id));
