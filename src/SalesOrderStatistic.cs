@@ -68,7 +68,7 @@ namespace CalsaBex.Models
         [Column("JSupClientID")]
         [DbAddingBehavior(DefaultValueWhenNull = 0)]
         [DbUpdatingBehavior(IgnoreNull = true)]
-        [Range(1, int.MaxValue, ErrorMessage = "The value of the current field is out of range.")]
+        [Range(0, int.MaxValue, ErrorMessage = "The value of the current field is out of range.")]
         public int? customer_id { get; set; }
 
         /// <summary>

@@ -5,9 +5,9 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace CalsaBex.Models
 {
     /// <summary>
-    /// Maps a warehouse to table TStock. No member here has `DbAddingBehavior` or
-    /// `DbUpdatingBehavior`, so every column is written as it stands on both insert and update. The
-    /// summary states that `branch_id` cannot be changed, but nothing on this class enforces that.
+    /// Maps a warehouse to table TStock. Only `branch_id` has `DbUpdatingBehavior`: the summary
+    /// states that it cannot be changed, and an update ignores it. Every other column is written as
+    /// it stands on update.
     /// `branch_id` must be at least 1, which means a freshly constructed object, where it is 0,
     /// fails validation. `code` and `name` must not be empty. The optional text fields start as
     /// empty strings rather than null, so they pass their length checks by default. A `tel` value
@@ -25,7 +25,7 @@ namespace CalsaBex.Models
         /// <summary>
         /// 仓库所属部门/营业点 ID，不可修改。
         /// </summary>
-        [Column("JDeptID"), Required(ErrorMessage = "The current field is missing or its value is invalid."), Range(1, int.MaxValue, ErrorMessage = "The value of the current field is out of range.")]
+        [Column("JDeptID"), DbUpdatingBehavior(Ignore = true), Required(ErrorMessage = "The current field is missing or its value is invalid."), Range(1, int.MaxValue, ErrorMessage = "The value of the current field is out of range.")]
         public int branch_id { get; set; }
 
         /// <summary>

@@ -9,9 +9,10 @@ namespace CalsaBex.Models
 {
     /// <summary>
     /// Header of a warehouse transfer bill, mapped to VStockIOBillForAPI with a 64-bit key. An `id`
-    /// of 0 marks a new bill. The warehouse and branch references are nullable and have both
-    /// `Required` and a minimum of 1, so validation rejects a null or 0 value even though on insert
-    /// a null would default to 0. The members with internal setters are filled only inside this
+    /// of 0 marks a new bill. The warehouse references are nullable and have both `Required` and a
+    /// minimum of 1, so validation rejects a null or 0 value even though on insert a null would
+    /// default to 0. `in_branch_id` may be left null, for its default, the out-warehouse's branch;
+    /// given, it must be at least 1. The members with internal setters are filled only inside this
     /// assembly and are not set from outside callers: the totals, bill code, bill date, the display
     /// names and the modify time. The name columns are computed by the database and never written
     /// on update. `bill_total_quantity` must be at least 1 when it is present. Its `Range` bounds
@@ -44,7 +45,7 @@ namespace CalsaBex.Models
         /// <summary>
         /// 调入仓库营业点ID，若有填写则优先存储，默认为调出仓库的营业点。
         /// </summary>
-        [Column("JSecondDeptID"), DbAddingBehavior(DefaultValueWhenNull = 0), DbUpdatingBehavior(IgnoreNull = true), Required(ErrorMessage = "The current field is missing or its value is invalid."), Range(1, int.MaxValue, ErrorMessage = "The value of the current field is out of range.")]
+        [Column("JSecondDeptID"), DbAddingBehavior(DefaultValueWhenNull = 0), DbUpdatingBehavior(IgnoreNull = true), Range(1, int.MaxValue, ErrorMessage = "The value of the current field is out of range.")]
         public int? in_branch_id { get; set; }
 
         /// <summary>
